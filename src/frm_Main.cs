@@ -40,6 +40,10 @@ namespace Challenge_1
             {
                 MessageBox.Show("One (or more) of the textboxes contains letters or symbols.", "Incompatable info");
             }
+            else if (int_Dice_Sides_Min_Local > int_Dice_Sides_Max_Local)
+            {
+                MessageBox.Show("Dice Side Min is larger than Dice Side Max.", "Incompatable info");
+            }
             else
             {
                 // Each Start resets the count and total so that a new run does not add onto the
@@ -59,11 +63,13 @@ namespace Challenge_1
 
         private void btn_New_Click(object sender, EventArgs e)
         {
+            tmr_Main.Enabled = false;
             int_Dice_Roll_Needed = 0;
             int_Dice_Roll_Min = 1;
             int_Dice_Roll_Max = 10;
 
             dob_Dice_Roll_Count = 0;
+            dob_Dice_Results_Total = 0;
 
             txb_Average.Text = "";
             txb_Total.Text = "";

@@ -83,9 +83,10 @@ namespace Challenge_1.Tests
         }
 
         [Theory]
-        [InlineData("", "Missing info")]
-        [InlineData("4x", "Incompatable info")]
-        public void StartNew_RefusesEmptyOrNonNumericFieldsWithAMessage(string rolls, string caption)
+        [InlineData("", "1", "Missing info")]
+        [InlineData("4x", "1", "Incompatable info")]
+        [InlineData("4", "7", "Incompatable info")]
+        public void StartNew_RefusesEmptyNonNumericOrReversedFieldsWithAMessage(string rolls, string min, string caption)
         {
             string shown = null;
             var closer = new Timer { Interval = 100 };
@@ -100,7 +101,7 @@ namespace Challenge_1.Tests
             };
             closer.Start();
 
-            StartRun(rolls, "1", "6");
+            StartRun(rolls, min, "6");
             closer.Stop();
             PumpUntil(() => false, 300);
 
@@ -122,7 +123,7 @@ namespace Challenge_1.Tests
         }
 
         [Fact]
-        public void Clear_ResetsTheFields()
+        public void Clear_ResetsTheFieldsAndEndsARunningRoll()
         {
             StartRun("2", "3", "4");
             PumpUntil(() => Text("txb_Total") != "");
@@ -133,6 +134,16 @@ namespace Challenge_1.Tests
             Assert.Equal("10", Text("txb_Dice_Sides_Max"));
             Assert.Equal("", Text("txb_Average"));
             Assert.Equal("", Text("txb_Total"));
+
+            StartRun("1000000", "1", "6");
+            PumpUntil(() => Rolls().Length >= 3);
+            Click("btn_New");
+            var rolls = Rolls();
+            PumpUntil(() => false, 300);
+            Assert.Equal(rolls.Length, Rolls().Length);
+            Assert.Equal("", Text("txb_Total"));
+            Click("btn_Stop");
+            Assert.Equal("0", Text("txb_Total"));
         }
 
         [Fact]
