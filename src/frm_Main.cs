@@ -7,7 +7,7 @@ namespace Challenge_1
     {
         double   dob_Dice_Roll_Count      = 0;
         int      int_Dice_Roll_New        = 0;
-        Int32    dob_Dice_Results_Total   = 0;
+        Int32    int_Dice_Results_Total   = 0;
         int      int_Dice_Roll_Needed     = 0;
         double   dob_Dice_Results_Average = 0;
         int      int_Dice_Roll_Min        = 0;
@@ -49,7 +49,7 @@ namespace Challenge_1
                 // Each Start resets the count and total so that a new run does not add onto the
                 // previous one.
                 dob_Dice_Roll_Count = 0;
-                dob_Dice_Results_Total = 0;
+                int_Dice_Results_Total = 0;
                 txb_Rolls_Results.Text = "";
 
                 // TryParse has already succeeded above, so these conversions get digits-only text.
@@ -69,7 +69,7 @@ namespace Challenge_1
             int_Dice_Roll_Max = 10;
 
             dob_Dice_Roll_Count = 0;
-            dob_Dice_Results_Total = 0;
+            int_Dice_Results_Total = 0;
 
             txb_Average.Text = "";
             txb_Total.Text = "";
@@ -86,18 +86,18 @@ namespace Challenge_1
             // The count is the index of the next free slot, so it must be incremented only after
             // the roll is stored.
             int_Dice_Rolls_Done[(System.Convert.ToInt32(dob_Dice_Roll_Count))] = int_Dice_Roll_New;
-            dob_Dice_Results_Total += int_Dice_Roll_New;
+            int_Dice_Results_Total += int_Dice_Roll_New;
             txb_Rolls_Results.Text += System.Convert.ToString(int_Dice_Roll_New) + " ";
             dob_Dice_Roll_Count += 1;
             // Using >= rather than == also stops the timer on the first tick when zero or a
             // negative number of rolls is requested.
             if (dob_Dice_Roll_Count >= int_Dice_Roll_Needed)
             {
-                // dob_Dice_Results_Total is an Int32, but dividing by the double count gives a
+                // int_Dice_Results_Total is an Int32, but dividing by the double count gives a
                 // fractional average, e.g. 7 / 2.0 = 3.5.
-                dob_Dice_Results_Average = (dob_Dice_Results_Total / (dob_Dice_Roll_Count));
+                dob_Dice_Results_Average = (int_Dice_Results_Total / (dob_Dice_Roll_Count));
                 txb_Average.Text = System.Convert.ToString(dob_Dice_Results_Average);
-                txb_Total.Text = System.Convert.ToString(dob_Dice_Results_Total);
+                txb_Total.Text = System.Convert.ToString(int_Dice_Results_Total);
                 tmr_Main.Enabled = false;
 
             }
@@ -107,9 +107,9 @@ namespace Challenge_1
         {
             // If Stop is pressed before any tick, the count is 0 and the double division gives
             // NaN, which is then shown as the average.
-            dob_Dice_Results_Average = (dob_Dice_Results_Total / (dob_Dice_Roll_Count));
+            dob_Dice_Results_Average = (int_Dice_Results_Total / (dob_Dice_Roll_Count));
             txb_Average.Text = System.Convert.ToString(dob_Dice_Results_Average);
-            txb_Total.Text = System.Convert.ToString(dob_Dice_Results_Total);
+            txb_Total.Text = System.Convert.ToString(int_Dice_Results_Total);
             tmr_Main.Enabled = false;
         }
     }
